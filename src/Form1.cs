@@ -588,7 +588,7 @@ namespace test
 
             pl.Close();
 
-            pl.Open(word);
+            pl.Open(url);
             pl.Play(false);
 
             tbAnswer.Focus();
