@@ -34,6 +34,7 @@ namespace test
             this.tbAnswer = new System.Windows.Forms.TextBox();
             this.panel1 = new System.Windows.Forms.Panel();
             this.lblTip = new System.Windows.Forms.Label();
+            this.lblMerriamHelp = new System.Windows.Forms.Label();
             this.cmdWordnik = new System.Windows.Forms.Button();
             this.cmdPlay = new System.Windows.Forms.Button();
             this.cmdSubmit = new System.Windows.Forms.Button();
@@ -104,6 +105,7 @@ namespace test
             this.panel1.BackColor = System.Drawing.SystemColors.Window;
             this.panel1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.panel1.Controls.Add(this.lblTip);
+            this.panel1.Controls.Add(this.lblMerriamHelp);
             this.panel1.Controls.Add(this.cmdWordnik);
             this.panel1.Controls.Add(this.cmdPlay);
             this.panel1.Controls.Add(this.cmdSubmit);
@@ -122,6 +124,19 @@ namespace test
             this.lblTip.Name = "lblTip";
             this.lblTip.Size = new System.Drawing.Size(0, 17);
             this.lblTip.TabIndex = 9;
+            // 
+            // lblMerriamHelp
+            // 
+            this.lblMerriamHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblMerriamHelp.AutoSize = true;
+            this.lblMerriamHelp.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.lblMerriamHelp.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblMerriamHelp.ForeColor = System.Drawing.Color.Blue;
+            this.lblMerriamHelp.Location = new System.Drawing.Point(440, 89);
+            this.lblMerriamHelp.Name = "lblMerriamHelp";
+            this.lblMerriamHelp.TabIndex = 10;
+            this.lblMerriamHelp.Text = "Wordnik Help";
+            this.lblMerriamHelp.Click += new System.EventHandler(this.lblMerriamHelp_Click);
             // 
             // cmdWordnik
             // 
@@ -491,6 +506,7 @@ namespace test
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator4;
         private System.Windows.Forms.ToolStripMenuItem enableWordnikHelpToolStripMenuItem;
         private System.Windows.Forms.Label lblTip;
+        private System.Windows.Forms.Label lblMerriamHelp;
         private System.Windows.Forms.ToolStripMenuItem wordTipenabledToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem secondChancedisabledToolStripMenuItem;
     }
