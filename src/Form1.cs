@@ -471,11 +471,12 @@ namespace test
             }
         }
         /// <summary>
-        /// After file is downloaded, fire off the MSI to install new version
+        /// After file is downloaded, start the new version
         /// </summary>
         private void AppUpdateCompleted(object sender, AsyncCompletedEventArgs e)
         {
-            System.Diagnostics.Process.Start(ApplicationStorage.DownloadDir + "SetupSpellHelper.msi");
+            // separators as the system writes them: Mono names a process started by a path with backslashes after mono itself
+            System.Diagnostics.Process.Start((ApplicationStorage.DownloadDir + "KPSpellHelper.exe").Replace('\\', Path.DirectorySeparatorChar));
             Application.Exit();
         }
         /// <summary>
