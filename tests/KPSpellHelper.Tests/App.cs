@@ -60,7 +60,7 @@ namespace KPSpellHelper.Tests
 
         public static void Press(this Form form, string name)
         {
-            object control = form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            object control = form.Get<object>(name);
             if (control is ToolStripItem item)
                 item.PerformClick();
             else if (control is Button button)
