@@ -13,9 +13,9 @@ namespace test
             string xmlUrl = @"http://updates.example/sc/sc.xml";
 
             Version newVersion = null;
+            XmlTextReader textReader = null;
             try
             {
-                XmlTextReader textReader;
                 textReader = new XmlTextReader(xmlUrl);
                 // Prohibiting DTDs makes a document that declares one throw, which ends in the
                 // catch and yields null.
@@ -48,13 +48,17 @@ namespace test
                         }
                     }
                 }
-                textReader.Close();
             }
             catch (Exception e)
             {
-                // Writes only to the console, so in a Windows Forms build a failed check is silent
-                // to the user.
-                Console.WriteLine("Check for App Update", e);
+                // Writes the details only to the console; the caller tells the user from the null
+                // result.
+                Console.WriteLine("Check for App Update: {0}", e);
+            }
+            finally
+            {
+                if (textReader != null)
+                    textReader.Close();
             }
        
             return (newVersion);

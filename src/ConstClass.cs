@@ -9,12 +9,12 @@ namespace test
         // make a new AppDataDirectory with dirctory and all necessary files
         public static void CheckDirectories()
         {
-            // The bundled words.txt is copied from the current working directory only when the
+            // The bundled words.txt is copied from the program's folder only when the
             // Data folder is first created; File.Copy throws if it is absent there.
             if(!Directory.Exists(ApplicationStorage.appDataDirectory + "\\Data\\"))
             {
                 Directory.CreateDirectory(ApplicationStorage.appDataDirectory + "\\Data\\");
-                File.Copy("words.txt",ApplicationStorage.appDataDirectory + "\\Data\\words.txt");
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "words.txt"),ApplicationStorage.appDataDirectory + "\\Data\\words.txt");
             }
 
             // Covers a Data folder that exists without a word list, seeding placeholder text

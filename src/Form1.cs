@@ -147,7 +147,7 @@ namespace test
             currnetPosition = 0;
             lblPosition.Text = (currnetPosition + 1).ToString() + " of " + words.Count.ToString();
             lblCurrentScore.Text = "Current score : 0%";
-            cmdPlay.Enabled = true;
+            cmdPlay.Enabled = words.Count > 0;
             cmdSubmit.Enabled = false;
             cmdRestartMissed.Enabled = false;
             cmdWordnik.Enabled = false;
@@ -450,7 +450,11 @@ namespace test
         {
             System.Version serverVersion = AppUpdater.CheckForUpdate();
             System.Version version = Assembly.GetExecutingAssembly().GetName().Version;
-            if (version.CompareTo(serverVersion) < 0)
+            if (serverVersion == null)
+            {
+                MessageBox.Show(this, "Could not check for a new version.", "Version update check.", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            else if (version.CompareTo(serverVersion) < 0)
             {
                 string message = "New version available.";
                 string question = "Download the latest version?";
@@ -475,6 +479,12 @@ namespace test
         /// </summary>
         private void AppUpdateCompleted(object sender, AsyncCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                ConstClass.WriteToDebugLog("Downloading update", e.Error);
+                MessageBox.Show(this, "The new version could not be downloaded.", "Version update check.", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             // separators as the system writes them: Mono names a process started by a path with backslashes after mono itself
             System.Diagnostics.Process.Start((ApplicationStorage.DownloadDir + "KPSpellHelper.exe").Replace('\\', Path.DirectorySeparatorChar));
             Application.Exit();
@@ -494,7 +504,7 @@ namespace test
         {
             try
             {
-                Process.Start("SpellHelper.pdf");
+                Process.Start(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SpellHelper.pdf"));
             }
             catch (Exception a)
             {
@@ -558,6 +568,7 @@ namespace test
         }
         private void lblMerriamHelp_Click(object sender, EventArgs e)
         {
+            if (words.Count <= currnetPosition) { return; }
             string s = Wordnik.WordnikIt(words[currnetPosition].Trim().ToLower());
 
             Form5 child = new Form5();
@@ -578,7 +589,7 @@ namespace test
             }
 
             string word = words[currnetPosition].Trim().ToLower();
-            string url = "http://www.gstatic.com/dictionary/static/sounds/de/0/" + word + ".mp3";
+            string url = "http://www.gstatic.com/dictionary/static/sounds/de/0/" + Uri.EscapeDataString(word) + ".mp3";
 
             if (!ConstClass.ValidURL(url))
             {

@@ -14,7 +14,7 @@ namespace test
             {
                 //wordnik is used here for its sound clip URL
                 string soundClipUrl =
-                    "http://api.wordnik.com/v4/word.json/" + word.ToLower() +
+                    "http://api.wordnik.com/v4/word.json/" + Uri.EscapeDataString(word.ToLower()) +
                     "/audio?useCanonical=false&limit=50&api_key=YOUR_WORDNIK_API_KEY";
                 var request = WebRequest.Create(soundClipUrl) as HttpWebRequest;
                 string json;
@@ -55,7 +55,7 @@ namespace test
 
             //all useful data at Wordnik is definition related
            
-            string definitionsUrl = "http://api.wordnik.com/v4/word.json/" + word.ToLower() + "/definitions?limit=5&includeRelated=true&useCanonical=false&includeTags=true&api_key=YOUR_WORDNIK_API_KEY";
+            string definitionsUrl = "http://api.wordnik.com/v4/word.json/" + Uri.EscapeDataString(word.ToLower()) + "/definitions?limit=5&includeRelated=true&useCanonical=false&includeTags=true&api_key=YOUR_WORDNIK_API_KEY";
 
             string strHtmlText =
                 @"<html>

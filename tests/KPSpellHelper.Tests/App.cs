@@ -23,8 +23,8 @@ namespace KPSpellHelper.Tests
             string home = Path.Combine(Path.GetTempPath(), "kpspell-" + Guid.NewGuid().ToString("N"));
             Environment.SetEnvironmentVariable("HOME", home);
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(home, ".config"));
-            // words.txt lies beside the program, as in its output folder
-            Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
+            // started from elsewhere than the program's folder, as a shortcut may
+            Environment.CurrentDirectory = Directory.CreateDirectory(home).FullName;
         }
 
         /// <summary>A first start: empty storage, then the word list when one is given.</summary>

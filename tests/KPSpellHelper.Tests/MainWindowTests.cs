@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -22,7 +23,7 @@ namespace KPSpellHelper.Tests
 
             foreach (string dir in new[] { ApplicationStorage.DataDir, ApplicationStorage.DownloadDir, ApplicationStorage.ErrDir, ApplicationStorage.ArchiveDir })
                 Assert.True(Directory.Exists(dir), dir);
-            string[] shipped = File.ReadAllLines("words.txt");
+            string[] shipped = File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "words.txt"));
             Assert.Equal(shipped, File.ReadAllLines(App.WordsFile));
             Assert.Equal("1 of " + shipped.Length, form.Get<Label>("lblPosition").Text);
             Assert.Null(App.Open<frmSplash>());
@@ -53,6 +54,9 @@ namespace KPSpellHelper.Tests
             Assert.Contains("The practice test is over.  Keep practicing until you get them all correct", said);
             Assert.Equal("Current score : 67%", form.Get<Label>("lblCurrentScore").Text);
             Assert.True(form.Get<Button>("cmdRestartMissed").Enabled);
+            Assert.False(form.Get<Button>("cmdPlay").Enabled);
+
+            form = App.Start("", "  ");
             Assert.False(form.Get<Button>("cmdPlay").Enabled);
         }
 

@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Net;
 using System.Windows.Forms;
 using test;
 using Xunit;
@@ -25,6 +26,8 @@ namespace KPSpellHelper.Tests
         {
             Form1 form = App.Start("apple");
             string download = Path.Combine(ApplicationStorage.ApplicationData, "Download", "KPSpellHelper.exe");
+            // the new version keeps its data under its own name, where earlier starts of the program made it
+            Directory.CreateDirectory(Path.Combine(ApplicationStorage.ApplicationData, "..", "KPSpellHelper", "Data"));
 
             Assert.Equal(new[] { "New version available.: Download the latest version?" },
                 App.Messages(() => form.Press("checkForUpdateToolStripMenuItem"), DialogResult.Yes));
@@ -33,13 +36,33 @@ namespace KPSpellHelper.Tests
             Assert.True(App.WaitFor(() => (started = Process.GetProcesses().FirstOrDefault(p => CommandLine(p).Contains(download))) != null));
             started.Kill();
             Assert.Equal(File.ReadAllBytes(typeof(Form1).Assembly.Location), File.ReadAllBytes(download));
+
+            form = App.Start("apple");
+            IWebProxy proxy = WebRequest.DefaultWebProxy;
+            WebRequest.DefaultWebProxy = new VersionCheckOnly { StandIn = proxy };
+            try
+            {
+                Assert.Equal(new[] { "New version available.: Download the latest version?", "Version update check.: The new version could not be downloaded." },
+                    App.Messages(() => { form.Press("checkForUpdateToolStripMenuItem"); App.WaitFor(() => Directory.GetFiles(ApplicationStorage.ErrDir).Any()); }, DialogResult.Yes));
+            }
+            finally { WebRequest.DefaultWebProxy = proxy; }
+            Assert.Same(form, App.Open<Form1>());
+        }
+
+        /// <summary>Reaches the update server's version file through the stand-in, and nothing else.</summary>
+        class VersionCheckOnly : IWebProxy
+        {
+            public IWebProxy StandIn;
+            public ICredentials Credentials { get; set; }
+            public Uri GetProxy(Uri destination) { return destination.AbsolutePath.EndsWith(".xml") ? StandIn.GetProxy(destination) : new Uri("http://127.0.0.1:9"); }
+            public bool IsBypassed(Uri host) { return false; }
         }
 
         [Fact]
-        public void CheckForUpdateSaysLatestVersionWhenTheServerHasNoNewerOne()
+        public void CheckForUpdateSaysSoWhenItCannotCheck()
         {
             Form1 form = App.Start("apple");
-            App.Offline(() => Assert.Equal(new[] { "Version update check.: You are running the latest version of IXRIRA Spell Helper" },
+            App.Offline(() => Assert.Equal(new[] { "Version update check.: Could not check for a new version." },
                 App.Messages(() => form.Press("checkForUpdateToolStripMenuItem"))));
         }
 
@@ -91,6 +114,11 @@ namespace KPSpellHelper.Tests
             App.Speech(() => form.Press("cmdPlay"));
             form.Press("lblMerriamHelp");
             Assert.NotNull(App.Open<Form5>());
+
+            App.Open<Form5>().Dispose();
+            App.Speech(() => form.Answer("apple"));
+            form.Press("lblMerriamHelp");
+            Assert.Null(App.Open<Form5>());
         }
     }
 }
