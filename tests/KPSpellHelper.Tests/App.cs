@@ -115,11 +115,14 @@ namespace KPSpellHelper.Tests
             return seen;
         }
 
+        /// <summary>A proxy where nothing answers.</summary>
+        public static readonly IWebProxy Unreachable = new WebProxy("http://127.0.0.1:9");
+
         /// <summary>Runs the action with every web address unreachable.</summary>
         public static void Offline(Action action)
         {
             IWebProxy proxy = WebRequest.DefaultWebProxy;
-            WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:9");
+            WebRequest.DefaultWebProxy = Unreachable;
             try { action(); }
             finally { WebRequest.DefaultWebProxy = proxy; }
         }

@@ -54,7 +54,7 @@ namespace KPSpellHelper.Tests
         {
             public IWebProxy StandIn;
             public ICredentials Credentials { get; set; }
-            public Uri GetProxy(Uri destination) { return destination.AbsolutePath.EndsWith(".xml") ? StandIn.GetProxy(destination) : new Uri("http://127.0.0.1:9"); }
+            public Uri GetProxy(Uri destination) { return destination.AbsolutePath.EndsWith(".xml") ? StandIn.GetProxy(destination) : App.Unreachable.GetProxy(destination); }
             public bool IsBypassed(Uri host) { return false; }
         }
 
