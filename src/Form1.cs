@@ -17,7 +17,7 @@ namespace test
     {
         #region Class Variables
         List<string> words = new List<string>();
-        int currnetPosition = 0;
+        int currentPosition = 0;
         string currentVoice = string.Empty;
         MP3Player pl = new MP3Player();
 
@@ -144,8 +144,8 @@ namespace test
             }
 
             lvResults.Items.Clear();
-            currnetPosition = 0;
-            lblPosition.Text = (currnetPosition + 1).ToString() + " of " + words.Count.ToString();
+            currentPosition = 0;
+            lblPosition.Text = (currentPosition + 1).ToString() + " of " + words.Count.ToString();
             lblCurrentScore.Text = "Current score : 0%";
             cmdPlay.Enabled = words.Count > 0;
             cmdSubmit.Enabled = false;
@@ -168,8 +168,8 @@ namespace test
             }
 
             lvResults.Items.Clear();
-            currnetPosition = 0;
-            lblPosition.Text = (currnetPosition + 1).ToString() + " of " + words.Count.ToString();
+            currentPosition = 0;
+            lblPosition.Text = (currentPosition + 1).ToString() + " of " + words.Count.ToString();
             lblCurrentScore.Text = "Current score : 0%";
             cmdPlay.Enabled = true;
             cmdSubmit.Enabled = false;
@@ -309,7 +309,7 @@ namespace test
             string answer = tbAnswer.Text.Trim().ToLower();
             if (answer.Length < 1) { return; }
 
-            bool result = CheckAnswer(words[currnetPosition].Trim().ToLower(), answer.ToLower());
+            bool result = CheckAnswer(words[currentPosition].Trim().ToLower(), answer.ToLower());
 
             UpdateTestProgress();
 
@@ -331,9 +331,9 @@ namespace test
             secondChance = 0;
             tbAnswer.Text = "";
             cmdPlay.Focus();
-            currnetPosition++;
+            currentPosition++;
             cmdSubmit.Enabled = false;
-            if (words.Count <= currnetPosition)
+            if (words.Count <= currentPosition)
             {
                 cmdPlay.Enabled = false;
                 cmdSubmit.Enabled = false;
@@ -342,7 +342,7 @@ namespace test
                 return;
             }
 
-            lblPosition.Text = (currnetPosition + 1).ToString() + " of " + words.Count.ToString();
+            lblPosition.Text = (currentPosition + 1).ToString() + " of " + words.Count.ToString();
 
             Thread.Sleep(2000);
             cmdPlay.PerformClick();
@@ -360,11 +360,11 @@ namespace test
             ss.SpeakCompleted += new EventHandler<SpeakCompletedEventArgs>(ss_Completed);
                    
             ss.SelectVoice(currentVoice);
-            ss.SpeakAsync(words[currnetPosition].Trim());
+            ss.SpeakAsync(words[currentPosition].Trim());
 
             if (wordTip)
             {
-                lblTip.Text = ConstClass.GetWordHint(words[currnetPosition].Trim().ToLower());
+                lblTip.Text = ConstClass.GetWordHint(words[currentPosition].Trim().ToLower());
             }                
             
             tbAnswer.Focus();
@@ -568,8 +568,8 @@ namespace test
         }
         private void lblMerriamHelp_Click(object sender, EventArgs e)
         {
-            if (words.Count <= currnetPosition) { return; }
-            string s = Wordnik.WordnikIt(words[currnetPosition].Trim().ToLower());
+            if (words.Count <= currentPosition) { return; }
+            string s = Wordnik.WordnikIt(words[currentPosition].Trim().ToLower());
 
             Form5 child = new Form5();
             child.SetDefinition(s);
@@ -588,7 +588,7 @@ namespace test
                 return;
             }
 
-            string word = words[currnetPosition].Trim().ToLower();
+            string word = words[currentPosition].Trim().ToLower();
             string url = "http://www.gstatic.com/dictionary/static/sounds/de/0/" + Uri.EscapeDataString(word) + ".mp3";
 
             if (!ConstClass.ValidURL(url))
