@@ -34,7 +34,7 @@ namespace test
             this.tbAnswer = new System.Windows.Forms.TextBox();
             this.panel1 = new System.Windows.Forms.Panel();
             this.lblTip = new System.Windows.Forms.Label();
-            this.lblMerriamHelp = new System.Windows.Forms.Label();
+            this.lblWordnikHelp = new System.Windows.Forms.Label();
             this.cmdWordnik = new System.Windows.Forms.Button();
             this.cmdPlay = new System.Windows.Forms.Button();
             this.cmdSubmit = new System.Windows.Forms.Button();
@@ -44,19 +44,19 @@ namespace test
             this.lblCurrentScore = new System.Windows.Forms.Label();
             this.cmdRestartMissed = new System.Windows.Forms.Button();
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
-            this.editListToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.fileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.archiveCurrentListToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.editCurrentWordsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             this.downloadWordsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator4 = new System.Windows.Forms.ToolStripSeparator();
             this.enableWordnikHelpToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.wordTipenabledToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.secondChancedisabledToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.wordTipToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.secondChanceToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
-            this.exitToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.helpToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.aboutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.aboutToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.donateToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.checkForUpdateToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.helpDocumentToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -82,7 +82,7 @@ namespace test
             this.cmdRestart.Tag = "";
             this.cmdRestart.Text = "Start Over";
             this.cmdRestart.UseVisualStyleBackColor = true;
-            this.cmdRestart.Click += new System.EventHandler(this.button1_Click);
+            this.cmdRestart.Click += new System.EventHandler(this.cmdRestart_Click);
             // 
             // tbAnswer
             // 
@@ -105,7 +105,7 @@ namespace test
             this.panel1.BackColor = System.Drawing.SystemColors.Window;
             this.panel1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.panel1.Controls.Add(this.lblTip);
-            this.panel1.Controls.Add(this.lblMerriamHelp);
+            this.panel1.Controls.Add(this.lblWordnikHelp);
             this.panel1.Controls.Add(this.cmdWordnik);
             this.panel1.Controls.Add(this.cmdPlay);
             this.panel1.Controls.Add(this.cmdSubmit);
@@ -125,18 +125,18 @@ namespace test
             this.lblTip.Size = new System.Drawing.Size(0, 17);
             this.lblTip.TabIndex = 9;
             // 
-            // lblMerriamHelp
+            // lblWordnikHelp
             // 
-            this.lblMerriamHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblMerriamHelp.AutoSize = true;
-            this.lblMerriamHelp.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.lblMerriamHelp.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblMerriamHelp.ForeColor = System.Drawing.Color.Blue;
-            this.lblMerriamHelp.Location = new System.Drawing.Point(440, 89);
-            this.lblMerriamHelp.Name = "lblMerriamHelp";
-            this.lblMerriamHelp.TabIndex = 10;
-            this.lblMerriamHelp.Text = "Wordnik Help";
-            this.lblMerriamHelp.Click += new System.EventHandler(this.lblMerriamHelp_Click);
+            this.lblWordnikHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblWordnikHelp.AutoSize = true;
+            this.lblWordnikHelp.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.lblWordnikHelp.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblWordnikHelp.ForeColor = System.Drawing.Color.Blue;
+            this.lblWordnikHelp.Location = new System.Drawing.Point(440, 89);
+            this.lblWordnikHelp.Name = "lblWordnikHelp";
+            this.lblWordnikHelp.TabIndex = 10;
+            this.lblWordnikHelp.Text = "Wordnik Help";
+            this.lblWordnikHelp.Click += new System.EventHandler(this.lblWordnikHelp_Click);
             // 
             // cmdWordnik
             // 
@@ -235,30 +235,30 @@ namespace test
             // menuStrip1
             // 
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.editListToolStripMenuItem,
-            this.aboutToolStripMenuItem});
+            this.fileToolStripMenuItem,
+            this.helpToolStripMenuItem});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.Size = new System.Drawing.Size(811, 28);
             this.menuStrip1.TabIndex = 12;
             this.menuStrip1.Text = "menuStrip1";
             // 
-            // editListToolStripMenuItem
+            // fileToolStripMenuItem
             // 
-            this.editListToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.fileToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.archiveCurrentListToolStripMenuItem,
-            this.exitToolStripMenuItem,
+            this.editCurrentWordsToolStripMenuItem,
             this.toolStripSeparator1,
             this.downloadWordsToolStripMenuItem,
             this.toolStripSeparator4,
             this.enableWordnikHelpToolStripMenuItem,
-            this.wordTipenabledToolStripMenuItem,
-            this.secondChancedisabledToolStripMenuItem,
+            this.wordTipToolStripMenuItem,
+            this.secondChanceToolStripMenuItem,
             this.toolStripSeparator2,
-            this.exitToolStripMenuItem1});
-            this.editListToolStripMenuItem.Name = "editListToolStripMenuItem";
-            this.editListToolStripMenuItem.Size = new System.Drawing.Size(44, 24);
-            this.editListToolStripMenuItem.Text = "File";
+            this.exitToolStripMenuItem});
+            this.fileToolStripMenuItem.Name = "fileToolStripMenuItem";
+            this.fileToolStripMenuItem.Size = new System.Drawing.Size(44, 24);
+            this.fileToolStripMenuItem.Text = "File";
             // 
             // archiveCurrentListToolStripMenuItem
             // 
@@ -268,13 +268,13 @@ namespace test
             this.archiveCurrentListToolStripMenuItem.Text = "Archive Manager";
             this.archiveCurrentListToolStripMenuItem.Click += new System.EventHandler(this.archiveCurrentListToolStripMenuItem_Click);
             // 
-            // exitToolStripMenuItem
+            // editCurrentWordsToolStripMenuItem
             // 
-            this.exitToolStripMenuItem.Image = global::test.Properties.Resources._077_AddFile_16x16_72;
-            this.exitToolStripMenuItem.Name = "exitToolStripMenuItem";
-            this.exitToolStripMenuItem.Size = new System.Drawing.Size(264, 24);
-            this.exitToolStripMenuItem.Text = "Edit Current Words";
-            this.exitToolStripMenuItem.Click += new System.EventHandler(this.exitToolStripMenuItem_Click);
+            this.editCurrentWordsToolStripMenuItem.Image = global::test.Properties.Resources._077_AddFile_16x16_72;
+            this.editCurrentWordsToolStripMenuItem.Name = "editCurrentWordsToolStripMenuItem";
+            this.editCurrentWordsToolStripMenuItem.Size = new System.Drawing.Size(264, 24);
+            this.editCurrentWordsToolStripMenuItem.Text = "Edit Current Words";
+            this.editCurrentWordsToolStripMenuItem.Click += new System.EventHandler(this.editCurrentWordsToolStripMenuItem_Click);
             // 
             // toolStripSeparator1
             // 
@@ -303,54 +303,54 @@ namespace test
             this.enableWordnikHelpToolStripMenuItem.Visible = false;
             this.enableWordnikHelpToolStripMenuItem.Click += new System.EventHandler(this.enableWordnikHelpToolStripMenuItem_Click);
             // 
-            // wordTipenabledToolStripMenuItem
+            // wordTipToolStripMenuItem
             // 
-            this.wordTipenabledToolStripMenuItem.Name = "wordTipenabledToolStripMenuItem";
-            this.wordTipenabledToolStripMenuItem.Size = new System.Drawing.Size(264, 24);
-            this.wordTipenabledToolStripMenuItem.Text = "Word Tip [disabled]";
-            this.wordTipenabledToolStripMenuItem.Click += new System.EventHandler(this.wordTipenabledToolStripMenuItem_Click);
+            this.wordTipToolStripMenuItem.Name = "wordTipToolStripMenuItem";
+            this.wordTipToolStripMenuItem.Size = new System.Drawing.Size(264, 24);
+            this.wordTipToolStripMenuItem.Text = "Word Tip [disabled]";
+            this.wordTipToolStripMenuItem.Click += new System.EventHandler(this.wordTipToolStripMenuItem_Click);
             // 
-            // secondChancedisabledToolStripMenuItem
+            // secondChanceToolStripMenuItem
             // 
-            this.secondChancedisabledToolStripMenuItem.BackColor = System.Drawing.SystemColors.Control;
-            this.secondChancedisabledToolStripMenuItem.Name = "secondChancedisabledToolStripMenuItem";
-            this.secondChancedisabledToolStripMenuItem.Size = new System.Drawing.Size(264, 24);
-            this.secondChancedisabledToolStripMenuItem.Text = "Second Chance [disabled]";
-            this.secondChancedisabledToolStripMenuItem.Click += new System.EventHandler(this.secondChancedisabledToolStripMenuItem_Click_1);
+            this.secondChanceToolStripMenuItem.BackColor = System.Drawing.SystemColors.Control;
+            this.secondChanceToolStripMenuItem.Name = "secondChanceToolStripMenuItem";
+            this.secondChanceToolStripMenuItem.Size = new System.Drawing.Size(264, 24);
+            this.secondChanceToolStripMenuItem.Text = "Second Chance [disabled]";
+            this.secondChanceToolStripMenuItem.Click += new System.EventHandler(this.secondChanceToolStripMenuItem_Click);
             // 
             // toolStripSeparator2
             // 
             this.toolStripSeparator2.Name = "toolStripSeparator2";
             this.toolStripSeparator2.Size = new System.Drawing.Size(261, 6);
             // 
-            // exitToolStripMenuItem1
+            // exitToolStripMenuItem
             // 
-            this.exitToolStripMenuItem1.Image = global::test.Properties.Resources.exit;
-            this.exitToolStripMenuItem1.Name = "exitToolStripMenuItem1";
-            this.exitToolStripMenuItem1.Size = new System.Drawing.Size(264, 24);
-            this.exitToolStripMenuItem1.Text = "Exit";
-            this.exitToolStripMenuItem1.Click += new System.EventHandler(this.exitToolStripMenuItem1_Click);
+            this.exitToolStripMenuItem.Image = global::test.Properties.Resources.exit;
+            this.exitToolStripMenuItem.Name = "exitToolStripMenuItem";
+            this.exitToolStripMenuItem.Size = new System.Drawing.Size(264, 24);
+            this.exitToolStripMenuItem.Text = "Exit";
+            this.exitToolStripMenuItem.Click += new System.EventHandler(this.exitToolStripMenuItem_Click);
             // 
-            // aboutToolStripMenuItem
+            // helpToolStripMenuItem
             // 
-            this.aboutToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.aboutToolStripMenuItem1,
+            this.helpToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.aboutToolStripMenuItem,
             this.donateToolStripMenuItem,
             this.checkForUpdateToolStripMenuItem,
             this.helpDocumentToolStripMenuItem,
             this.toolStripSeparator3,
             this.buyAVoiceToolStripMenuItem});
+            this.helpToolStripMenuItem.Name = "helpToolStripMenuItem";
+            this.helpToolStripMenuItem.Size = new System.Drawing.Size(53, 24);
+            this.helpToolStripMenuItem.Text = "Help";
+            // 
+            // aboutToolStripMenuItem
+            // 
+            this.aboutToolStripMenuItem.Image = global::test.Properties.Resources.picture_empty;
             this.aboutToolStripMenuItem.Name = "aboutToolStripMenuItem";
-            this.aboutToolStripMenuItem.Size = new System.Drawing.Size(53, 24);
-            this.aboutToolStripMenuItem.Text = "Help";
-            // 
-            // aboutToolStripMenuItem1
-            // 
-            this.aboutToolStripMenuItem1.Image = global::test.Properties.Resources.picture_empty;
-            this.aboutToolStripMenuItem1.Name = "aboutToolStripMenuItem1";
-            this.aboutToolStripMenuItem1.Size = new System.Drawing.Size(193, 24);
-            this.aboutToolStripMenuItem1.Text = "About";
-            this.aboutToolStripMenuItem1.Click += new System.EventHandler(this.aboutToolStripMenuItem1_Click);
+            this.aboutToolStripMenuItem.Size = new System.Drawing.Size(193, 24);
+            this.aboutToolStripMenuItem.Text = "About";
+            this.aboutToolStripMenuItem.Click += new System.EventHandler(this.aboutToolStripMenuItem_Click);
             // 
             // donateToolStripMenuItem
             // 
@@ -484,12 +484,12 @@ namespace test
         private System.Windows.Forms.Button cmdRestartMissed;
         private System.Windows.Forms.Button cmdClose;
         private System.Windows.Forms.MenuStrip menuStrip1;
-        private System.Windows.Forms.ToolStripMenuItem editListToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem fileToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem editCurrentWordsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem1;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
+        private System.Windows.Forms.ToolStripMenuItem helpToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem aboutToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem aboutToolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem checkForUpdateToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem archiveCurrentListToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem helpDocumentToolStripMenuItem;
@@ -506,8 +506,8 @@ namespace test
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator4;
         private System.Windows.Forms.ToolStripMenuItem enableWordnikHelpToolStripMenuItem;
         private System.Windows.Forms.Label lblTip;
-        private System.Windows.Forms.Label lblMerriamHelp;
-        private System.Windows.Forms.ToolStripMenuItem wordTipenabledToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem secondChancedisabledToolStripMenuItem;
+        private System.Windows.Forms.Label lblWordnikHelp;
+        private System.Windows.Forms.ToolStripMenuItem wordTipToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem secondChanceToolStripMenuItem;
     }
 }

@@ -183,7 +183,7 @@ namespace test
         /// <summary>
         /// Simple button click method that starts over
         /// </summary>
-        private void button1_Click(object sender, EventArgs e)
+        private void cmdRestart_Click(object sender, EventArgs e)
         {
             Restart();
         }
@@ -205,7 +205,7 @@ namespace test
             {
                 response = "You got that one wrong";
                 bReturn = false;
-                if (secondChancedisabledToolStripMenuItem.Checked && secondChance == 0)
+                if (secondChanceToolStripMenuItem.Checked && secondChance == 0)
                 {
                     response = "That is not correct. You get one more chance";
                 }
@@ -314,7 +314,7 @@ namespace test
             UpdateTestProgress();
 
             // Allow for students to get a second chance when the second chance option is checked
-            if (secondChancedisabledToolStripMenuItem.Checked)
+            if (secondChanceToolStripMenuItem.Checked)
             {
                 secondChance++;
 
@@ -411,14 +411,14 @@ namespace test
         /// <summary>
         /// Main menu item clicked
         /// </summary>
-        private void exitToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void exitToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Application.Exit();
         }
         /// <summary>
         /// Main menu item clicked
         /// </summary>
-        private void exitToolStripMenuItem_Click(object sender, EventArgs e)
+        private void editCurrentWordsToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Form2 child = new Form2();
             child.FormClosed += new FormClosedEventHandler(child_FormClosed);
@@ -492,7 +492,7 @@ namespace test
         /// <summary>
         /// Main menu click
         /// </summary>
-        private void aboutToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmSplash splash = new frmSplash();
             splash.Show();
@@ -566,7 +566,7 @@ namespace test
             currentVoice = cboVoices.Text;
             this.toolTip1.SetToolTip(this.cmdSaveVoice, @"Make """ + currentVoice + @""" my default voice");
         }
-        private void lblMerriamHelp_Click(object sender, EventArgs e)
+        private void lblWordnikHelp_Click(object sender, EventArgs e)
         {
             if (words.Count <= currentPosition) { return; }
             string s = Wordnik.WordnikIt(words[currentPosition].Trim().ToLower());
@@ -622,44 +622,39 @@ namespace test
             }
         }
 
-        private void wordTipenabledToolStripMenuItem_Click(object sender, EventArgs e)
+        private void wordTipToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (wordTipenabledToolStripMenuItem.Checked)
+            if (wordTipToolStripMenuItem.Checked)
             {
-                wordTipenabledToolStripMenuItem.Text = "Word Tip [disabled]";
-                wordTipenabledToolStripMenuItem.Checked = false;
+                wordTipToolStripMenuItem.Text = "Word Tip [disabled]";
+                wordTipToolStripMenuItem.Checked = false;
                 wordTip = false;
                 lblTip.Text = "";
-                wordTipenabledToolStripMenuItem.BackColor = Color.FromKnownColor(KnownColor.Control);
+                wordTipToolStripMenuItem.BackColor = Color.FromKnownColor(KnownColor.Control);
             }
             else
             {
-                wordTipenabledToolStripMenuItem.Text = "Word Tip [enabled]";
-                wordTipenabledToolStripMenuItem.Checked = true;
+                wordTipToolStripMenuItem.Text = "Word Tip [enabled]";
+                wordTipToolStripMenuItem.Checked = true;
                 wordTip = true;
                 lblTip.Text = "";
-                wordTipenabledToolStripMenuItem.BackColor = Color.LightSalmon;
+                wordTipToolStripMenuItem.BackColor = Color.LightSalmon;
             }
         }
 
-        private void secondChancedisabledToolStripMenuItem_Click(object sender, EventArgs e)
+        private void secondChanceToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            
-        }
-
-        private void secondChancedisabledToolStripMenuItem_Click_1(object sender, EventArgs e)
-        {
-            if (secondChancedisabledToolStripMenuItem.Checked)
+            if (secondChanceToolStripMenuItem.Checked)
             {
-                secondChancedisabledToolStripMenuItem.Text = "Second Chance [disabled]";
-                secondChancedisabledToolStripMenuItem.Checked = false;
-                secondChancedisabledToolStripMenuItem.BackColor = Color.FromKnownColor(KnownColor.Control);
+                secondChanceToolStripMenuItem.Text = "Second Chance [disabled]";
+                secondChanceToolStripMenuItem.Checked = false;
+                secondChanceToolStripMenuItem.BackColor = Color.FromKnownColor(KnownColor.Control);
             }
             else
             {
-                secondChancedisabledToolStripMenuItem.Text = "Second Chance [enabled]";
-                secondChancedisabledToolStripMenuItem.Checked = true;
-                secondChancedisabledToolStripMenuItem.BackColor = Color.LightSalmon;
+                secondChanceToolStripMenuItem.Text = "Second Chance [enabled]";
+                secondChanceToolStripMenuItem.Checked = true;
+                secondChanceToolStripMenuItem.BackColor = Color.LightSalmon;
             }
         }
         #endregion

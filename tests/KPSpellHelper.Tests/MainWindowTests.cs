@@ -81,7 +81,7 @@ namespace KPSpellHelper.Tests
         public void SecondChanceGivesOneMoreTryBeforeAWrongRow()
         {
             Form1 form = App.Start("apple", "banana", "cherry");
-            form.Press("secondChancedisabledToolStripMenuItem");
+            form.Press("secondChanceToolStripMenuItem");
             App.Speech(() => form.Press("cmdPlay"));
 
             Assert.Contains("That is not correct. You get one more chance", App.Speech(() => form.Answer("aple")));
@@ -101,7 +101,7 @@ namespace KPSpellHelper.Tests
             App.Speech(() => form.Press("cmdPlay"));
             Assert.Equal("", form.Get<Label>("lblTip").Text);
 
-            form.Press("wordTipenabledToolStripMenuItem");
+            form.Press("wordTipToolStripMenuItem");
             App.Speech(() => form.Press("cmdPlay"));
             Assert.Contains(form.Get<Label>("lblTip").Text, new[] {
                 "Tip: There are 2 vowels in this word", "Tip: There are 5 character in this word", "Tip: The last character in this word is \"E\"" });
@@ -126,7 +126,7 @@ namespace KPSpellHelper.Tests
         public void AboutShowsTheVersionAndCanBeClosed()
         {
             Form1 form = App.Start("apple");
-            form.Press("aboutToolStripMenuItem1");
+            form.Press("aboutToolStripMenuItem");
 
             frmSplash about = App.Open<frmSplash>();
             Assert.Equal("Version 1.0.0.0", about.Get<Label>("lblVersion").Text);

@@ -112,12 +112,12 @@ namespace KPSpellHelper.Tests
         {
             Form1 form = App.Start("apple");
             App.Speech(() => form.Press("cmdPlay"));
-            form.Press("lblMerriamHelp");
+            form.Press("lblWordnikHelp");
             Assert.NotNull(App.Open<Form5>());
 
             App.Open<Form5>().Dispose();
             App.Speech(() => form.Answer("apple"));
-            form.Press("lblMerriamHelp");
+            form.Press("lblWordnikHelp");
             Assert.Null(App.Open<Form5>());
         }
     }

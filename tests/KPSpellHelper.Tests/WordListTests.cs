@@ -14,7 +14,7 @@ namespace KPSpellHelper.Tests
         public void EditCurrentWordsSavesTheListAndRestartsTheTest()
         {
             Form1 form = App.Start("apple", "banana");
-            form.Press("exitToolStripMenuItem");
+            form.Press("editCurrentWordsToolStripMenuItem");
             Form2 edit = App.Open<Form2>();
             Assert.False(form.Visible);
             Assert.Equal("apple\nbanana", edit.Get<TextBox>("tbWords").Text.Replace("\r", "").Trim());
