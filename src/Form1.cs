@@ -19,7 +19,7 @@ namespace test
         List<string> words = new List<string>();
         int currentPosition = 0;
         string currentVoice = string.Empty;
-        MP3Player pl = new MP3Player();
+        MP3Player mp3Player = new MP3Player();
 
         private bool wordTip = false;
 
@@ -160,8 +160,7 @@ namespace test
             words.Clear();
             foreach (ListViewItem item in this.lvResults.Items)
             {
-                string x = item.SubItems[2].Text;
-                if (x == "WRONG")
+                if (item.SubItems[2].Text == "WRONG")
                 {
                     words.Add(item.SubItems[0].Text);
                 }
@@ -222,7 +221,7 @@ namespace test
         /// <summary>
         /// Have your computer talk to you
         /// </summary>
-        private void SaySomething(string x)
+        private void SaySomething(string text)
         {
             SpeechSynthesizer ss = new SpeechSynthesizer();
 
@@ -230,40 +229,39 @@ namespace test
             ss.SelectVoice(currentVoice);
             ss.Volume = 100;
             ss.Rate = -3;  //set to a little slower
-            ss.SpeakAsync(x);
+            ss.SpeakAsync(text);
         }
         private void UpdateTestProgress()
         {
-            double q = 0;
-            double r = 0;
-            double i = 0;
+            double correct = 0;
+            double wrong = 0;
+            double total = 0;
 
             foreach (ListViewItem item in this.lvResults.Items)
             {
-                string x = item.SubItems[2].Text;
-                if (x == "WRONG")
+                if (item.SubItems[2].Text == "WRONG")
                 {
                     item.ForeColor = System.Drawing.Color.Red;
-                    r++;
+                    wrong++;
                 }
                 else
                 {
                     item.ForeColor = System.Drawing.Color.Black;
-                    q++;
+                    correct++;
                 }
-                i++;
+                total++;
             }
-            if (i > 0)
+            if (total > 0)
             {
-                lblCurrentScore.Text = "Current score : " + Math.Round((q / i) * 100, 0) + "%";
+                lblCurrentScore.Text = "Current score : " + Math.Round((correct / total) * 100, 0) + "%";
             }
             lblCurrentScore.Refresh();
             lvResults.Refresh();
 
-            if (i == words.Count)
+            if (total == words.Count)
             {
                 Thread.Sleep(2000);
-                if (q == i)
+                if (correct == total)
                 {
                     SpeakFinalResults("The practice test is over.  You are a spelling rock-star!");
                 }
@@ -598,10 +596,10 @@ namespace test
                 return;
             }
 
-            pl.Close();
+            mp3Player.Close();
 
-            pl.Open(url);
-            pl.Play(false);
+            mp3Player.Open(url);
+            mp3Player.Play(false);
 
             tbAnswer.Focus();
         }

@@ -51,7 +51,7 @@ namespace test
             // The sound clip is attempted before the lookup, and its failures are swallowed, so a
             // missing clip never blocks the definitions.
             PlaySoundClip(word);
-            string Json;
+            string json;
 
             //all useful data at Wordnik is definition related
            
@@ -72,10 +72,10 @@ namespace test
                 using (var response = request.GetResponse() as HttpWebResponse)
                 {
                     var reader = new StreamReader(response.GetResponseStream());
-                    Json = reader.ReadToEnd();
+                    json = reader.ReadToEnd();
                 }
 
-                dynamic wordnik = JArray.Parse(Json);
+                dynamic wordnik = JArray.Parse(json);
                 // An empty array is a successful lookup with no results, not an error, so it gets
                 // the no-help notice instead.
                 if (wordnik.Count != 0)
@@ -109,7 +109,7 @@ namespace test
                 
                 //show err msg
 
-                strHtmlText +=  "<font color=\"red\">" + WebUtility.HtmlEncode(ex.Message.ToString()) + "</font></br>";
+                strHtmlText +=  "<font color=\"red\">" + WebUtility.HtmlEncode(ex.Message) + "</font></br>";
 
                 strHtmlText += "</br><small>You are on your own for this one!</small></br></br>";
                 
