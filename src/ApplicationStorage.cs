@@ -21,11 +21,10 @@ namespace test
         {
             // Does not create Data; that folder and its word list come from
             // ConstClass.CheckDirectories.
-            var applicationDataDir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), _processName);
-            MakeDirectory(applicationDataDir);
-            MakeDirectory(applicationDataDir + "\\Download\\");
-            MakeDirectory(applicationDataDir + "\\Err\\");
-            MakeDirectory(applicationDataDir + "\\Archive\\");
+            MakeDirectory(_applicationData);
+            MakeDirectory(_applicationData + "\\Download\\");
+            MakeDirectory(_applicationData + "\\Err\\");
+            MakeDirectory(_applicationData + "\\Archive\\");
         }
 
         private static void MakeDirectory(string p)
