@@ -121,10 +121,16 @@ namespace KPSpellHelper.Tests
         /// <summary>Runs the action with every web address unreachable.</summary>
         public static void Offline(Action action)
         {
-            IWebProxy proxy = WebRequest.DefaultWebProxy;
-            WebRequest.DefaultWebProxy = Unreachable;
+            Through(Unreachable, action);
+        }
+
+        /// <summary>Runs the action with the web reached through the given proxy.</summary>
+        public static void Through(IWebProxy proxy, Action action)
+        {
+            IWebProxy old = WebRequest.DefaultWebProxy;
+            WebRequest.DefaultWebProxy = proxy;
             try { action(); }
-            finally { WebRequest.DefaultWebProxy = proxy; }
+            finally { WebRequest.DefaultWebProxy = old; }
         }
 
         [DllImport("libc")] static extern int dup(int fd);

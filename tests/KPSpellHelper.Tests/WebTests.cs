@@ -38,14 +38,9 @@ namespace KPSpellHelper.Tests
             Assert.Equal(File.ReadAllBytes(typeof(Form1).Assembly.Location), File.ReadAllBytes(download));
 
             form = App.Start("apple");
-            IWebProxy proxy = WebRequest.DefaultWebProxy;
-            WebRequest.DefaultWebProxy = new VersionCheckOnly { StandIn = proxy };
-            try
-            {
+            App.Through(new VersionCheckOnly { StandIn = WebRequest.DefaultWebProxy }, () =>
                 Assert.Equal(new[] { "New version available.: Download the latest version?", "Version update check.: The new version could not be downloaded." },
-                    App.Messages(() => { form.Press("checkForUpdateToolStripMenuItem"); App.WaitFor(() => Directory.GetFiles(ApplicationStorage.ErrDir).Any()); }, DialogResult.Yes));
-            }
-            finally { WebRequest.DefaultWebProxy = proxy; }
+                    App.Messages(() => { form.Press("checkForUpdateToolStripMenuItem"); App.WaitFor(() => Directory.GetFiles(ApplicationStorage.ErrDir).Any()); }, DialogResult.Yes)));
             Assert.Same(form, App.Open<Form1>());
         }
 
